@@ -179,6 +179,7 @@ namespace BackAPp
             this.pbRadar.Size = new System.Drawing.Size(810, 610);
             this.pbRadar.TabIndex = 0;
             this.pbRadar.TabStop = false;
+            this.pbRadar.WaitOnLoad = true;
             this.pbRadar.Paint += new System.Windows.Forms.PaintEventHandler(this.pbRadar_Paint);
             this.pbRadar.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pbRadar_MouseClick);
             // 
