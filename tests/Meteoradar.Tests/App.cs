@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using BackAPp;
 using Xunit;
@@ -29,10 +30,23 @@ namespace Meteoradar.Tests
 
         public static frmBackApp Open()
         {
+            // Keeps a test from running across a change of the newest frame.
+            while (DateTime.UtcNow.Minute % 15 == 14 && DateTime.UtcNow.Second >= 50) Thread.Sleep(1000);
             frmBackApp form = new frmBackApp();
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        public static void Pump(Func<bool> until, int milliseconds)
+        {
+            DateTime end = DateTime.UtcNow.AddMilliseconds(milliseconds);
+            while (!until() && DateTime.UtcNow < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
 
         public static T Get<T>(this Form form, string name) where T : Control
