@@ -5,6 +5,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using BackAPp;
+using Microsoft.Win32;
 using Xunit;
 
 [assembly: Xunit.v3.Parallelization(Mode = Xunit.Sdk.ParallelMode.None)]
@@ -28,8 +29,10 @@ namespace Meteoradar.Tests
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
         }
 
-        public static frmBackApp Open()
+        /// <summary>Opens the form; with forgetTown, as if no town had been saved.</summary>
+        public static frmBackApp Open(bool forgetTown = false)
         {
+            if (forgetTown) Registry.LocalMachine.DeleteSubKeyTree(@"Software\Meteoradar", false);
             // Keeps a test from running across a change of the newest frame.
             while (DateTime.UtcNow.Minute % 15 == 14 && DateTime.UtcNow.Second >= 50) Thread.Sleep(1000);
             frmBackApp form = new frmBackApp();

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using BackAPp;
-using Microsoft.Win32;
 using Xunit;
 
 namespace Meteoradar.Tests
@@ -43,8 +42,7 @@ namespace Meteoradar.Tests
         [Fact]
         public void ChosenTownIsRememberedAndFirstTownIsTheDefault()
         {
-            Registry.LocalMachine.DeleteSubKeyTree(@"Software\Meteoradar", false);
-            using (frmBackApp form = App.Open())
+            using (frmBackApp form = App.Open(forgetTown: true))
             {
                 Assert.Equal(0, form.Get<ComboBox>("cmbMesta").SelectedIndex);
                 form.Get<ComboBox>("cmbMesta").SelectedItem = "Brno";
