@@ -25,9 +25,9 @@ namespace ImageServer
         }
 
         /// <summary>
-        /// Listens on the port and answers each request on a thread of its own.
+        /// Listens on the port and answers the requests in turn on a background thread.
         /// </summary>
-        public static HttpListener Start(int port)
+        public static void Start(int port)
         {
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://*:" + port + "/");
@@ -42,7 +42,6 @@ namespace ImageServer
                     Answer(context);
                 }
             }) { IsBackground = true }.Start();
-            return listener;
         }
 
         static void Answer(HttpListenerContext context)
