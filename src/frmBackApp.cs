@@ -109,7 +109,7 @@ namespace BackAPp
             smesta["Dvůr Králové nad Labem"] = "dvur_kralove_nad_labem-50,43-15,82";
             smesta["Zlín"] = "zlin-49,23-17,67";
             smesta["Havlíčkův Brod"] = "havlickuv_brod-49,62-15,58";
-            smesta["Hlohovec"] = "hlohovec-49,43-17,8";
+            smesta["Hlohovec"] = "hlohovec-48,43-17,8";
             smesta["Hlučín"] = "hlucin-49,9-18,18";
             smesta["Hodonín"] = "hodonin-48,85-17,13";
             smesta["Holešov"] = "holesov-49,33-17,58";
@@ -138,7 +138,7 @@ namespace BackAPp
             smesta["Karlovy Vary"] = "karlovy_vary-50,23-12,88";
             smesta["Karviná"] = "karvina-49,83-18,48";
             smesta["Kašperské Hory"] = "kasperske_hory-49,15-13,57";
-            smesta["Kežmarok"] = "kezmarok-50,33-20,43";
+            smesta["Kežmarok"] = "kezmarok-49,13-20,43";
             smesta["Kladno"] = "kladno-50,14-14,1";
             smesta["Kláštor pod Znievom"] = "klastor_pod_znievom-48,98-18,8";
             smesta["Klatovy"] = "klatovy-49,4-13,3";
@@ -176,7 +176,7 @@ namespace BackAPp
             smesta["Modra"] = "modra-48,33-17,32";
             smesta["Moravská Třebová"] = "moravska_trebova-49,77-16,67";
             smesta["Moravské Budějovice"] = "moravske_budejovice-49,05-15,82";
-            smesta["Most"] = "most-50,42-16,02";
+            smesta["Most"] = "most-50,5-13,64";
             smesta["Náchod"] = "nachod-50,42-16,02";
             smesta["Napajedla"] = "napajedla-49,17-17,5";
             smesta["Nitra"] = "nitra-48,32-18,08";
@@ -206,7 +206,7 @@ namespace BackAPp
             smesta["Praha"] = "praha_1_,_svaty_vit-50,09-14,4";
             smesta["Prachatice"] = "prachatice-49,02-14";
             smesta["Přerov"] = "prerov-49,45-17,45";
-            smesta["Prešov"] = "presov-49,45-17,45";
+            smesta["Prešov"] = "presov-49-21,23";
             smesta["Příbor"] = "pribor-49,65-18,13";
             smesta["Příbram"] = "pribram-49,68-14,02";
             smesta["Prievidza"] = "prievidza-48,77-18,62";
@@ -269,7 +269,7 @@ namespace BackAPp
             smesta["Znojmo"] = "znojmo-48,85-16,05";
             smesta["Zvolen"] = "zvolen-48,58-19,13";
             smesta["Žatec"] = "zatec-50,33-13,55";
-            smesta["Žďár nad Sázavou"] = "zdar_nad_sazavou-49,33-15,56";
+            smesta["Žďár nad Sázavou"] = "zdar_nad_sazavou-49,56-15,94";
             smesta["Železný Brod"] = "zelezny_brod-50,65-15,25";
             smesta["Žilina"] = "zilina-49,23-18,73";
 

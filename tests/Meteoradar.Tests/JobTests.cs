@@ -36,6 +36,16 @@ namespace Meteoradar.Tests
 
                 mesta.SelectedItem = "Praha";
                 Assert.NotEqual(468 - cross.Width / 2 - 10, cross.Left);
+
+                // Most lies west of Náchod, and Prešov east of Přerov.
+                mesta.SelectedItem = "Most";
+                int west = cross.Left;
+                mesta.SelectedItem = "Náchod";
+                Assert.True(west < cross.Left);
+                mesta.SelectedItem = "Prešov";
+                int east = cross.Left;
+                mesta.SelectedItem = "Přerov";
+                Assert.True(east > cross.Left);
             }
         }
 
