@@ -300,10 +300,10 @@ namespace BackAPp
                             d.Minute);
 
             // A positive offset that reaches past the current time steps back one frame at a time
-            // until the time is no longer in the future.
+            // until the time is no longer in the future, and that frame's time is the one shown.
             if (d.ToUniversalTime() > DateTime.Now.ToUniversalTime())
             {
-                rurl = getRadUrl(hist-1);
+                return getRadUrl(hist-1);
             }
             Console.WriteLine(d.ToString());
             lbTime.Text = d.ToString();

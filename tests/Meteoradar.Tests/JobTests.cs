@@ -85,9 +85,11 @@ namespace Meteoradar.Tests
                 form.Get<Button>("cbNow").PerformClick();
                 Assert.EndsWith("/" + App.RadarName(0), radar.ImageLocation);
 
-                // ">" is still enabled after "-"; a step past the newest frame loads the newest one.
+                // ">" is still enabled after "-"; a step past the newest frame loads and shows the newest one.
                 next.PerformClick();
                 Assert.EndsWith("/" + App.RadarName(0), radar.ImageLocation);
+                DateTime shown = DateTime.Parse(form.Get<Label>("lbTime").Text);
+                Assert.Equal(App.Frame(0).ToString("yyyyMMddHHmm"), shown.ToString("yyyyMMddHHmm"));
             }
         }
 
