@@ -401,15 +401,17 @@ namespace BackAPp
 
             // The remembered town is read from HKLM\Software\Meteoradar, the same key that
             // FormClosing writes to.
-            RegistryKey appkey = Registry.LocalMachine.OpenSubKey("Software").OpenSubKey("Meteoradar");
-            if (appkey != null)
+            using (RegistryKey software = Registry.LocalMachine.OpenSubKey("Software"), appkey = software.OpenSubKey("Meteoradar"))
             {
-                // Read value
-                cmbMesta.Text  = appkey.GetValue("mesto").ToString();
-            }
-            else
-            {
-                cmbMesta.SelectedIndex = 0;
+                if (appkey != null)
+                {
+                    // Read value
+                    cmbMesta.Text  = appkey.GetValue("mesto").ToString();
+                }
+                else
+                {
+                    cmbMesta.SelectedIndex = 0;
+                }
             }
 
             // Parenting the labels to the picture box makes their transparent background show the
