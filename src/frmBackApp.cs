@@ -39,8 +39,8 @@ namespace BackAPp
             // as cs-CZ.
             CultureInfo czCulture = new CultureInfo("cs-CZ");
 
-            double lat = Convert.ToDouble(plonlat[2], czCulture);
-            double lon = Convert.ToDouble(plonlat[1], czCulture);
+            double lon = Convert.ToDouble(plonlat[2], czCulture);
+            double lat = Convert.ToDouble(plonlat[1], czCulture);
 
             double imgLeft, imgTop;
             double ratioLon = 36.940298507462664;
@@ -54,8 +54,8 @@ namespace BackAPp
 
             // The third field is measured against PraLon for the horizontal offset, and the second
             // against PraLat for the vertical one.
-            imgLeft = imgPraLeft + ratioLon * (lat - PraLon);
-            imgTop = imgPraTop - ratioLat * (lon - PraLat);
+            imgLeft = imgPraLeft + ratioLon * (lon - PraLon);
+            imgTop = imgPraTop - ratioLat * (lat - PraLat);
             // zoom
             imgLeft = imgLeft * 2;
             // The offsets are worked out on the half-size scale, then doubled to match the
