@@ -45,7 +45,7 @@ namespace BackAPp
             this.cbNow.TabIndex = 1;
             this.cbNow.Text = "-";
             this.cbNow.UseVisualStyleBackColor = false;
-            this.cbNow.Click += new System.EventHandler(this.button1_Click);
+            this.cbNow.Click += new System.EventHandler(this.cbNow_Click);
             // 
             // cbNext
             // 
@@ -57,7 +57,7 @@ namespace BackAPp
             this.cbNext.TabIndex = 2;
             this.cbNext.Text = ">";
             this.cbNext.UseVisualStyleBackColor = false;
-            this.cbNext.Click += new System.EventHandler(this.button1_Click_1);
+            this.cbNext.Click += new System.EventHandler(this.cbNext_Click);
             // 
             // cbPrev
             // 

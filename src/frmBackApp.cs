@@ -313,13 +313,13 @@ namespace BackAPp
         /// <summary>
         /// The "-" button jumps back to the newest frame.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void cbNow_Click(object sender, EventArgs e)
         {
             shist = 0;
             pbRadar.ImageLocation = getRadUrl(shist);
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void cbNext_Click(object sender, EventArgs e)
         {
             shist++;
             pbRadar.ImageLocation = getRadUrl(shist);
