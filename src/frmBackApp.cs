@@ -22,18 +22,15 @@ namespace BackAPp
         private void setPoint(string mesto)
         {
 
-            string p;
-
             const double szLeft = 6;
             const double szTop = -1;
 
 
             // Throws KeyNotFoundException for a name that is not in the table, so callers must
             // pass a key produced by getMesta.
-            p = mesta[mesto];
             // Values have the form "slug-first-second", so a slug must never contain '-', or the
             // number fields shift.
-            string[] plonlat = p.Split("-".ToCharArray());
+            string[] plonlat = mesta[mesto].Split("-".ToCharArray());
             
             // The numbers use a decimal comma, which only parses with a comma-decimal culture such
             // as cs-CZ.
@@ -285,7 +282,7 @@ namespace BackAPp
             string rurl;
             d = DateTime.Now.ToUniversalTime();
             // Musi se normalizovat podle nejblizsiho nizso patnactiminut
-            d = d.AddMinutes(-(Convert.ToInt32(d.Minute) % 15)); // 15 minut
+            d = d.AddMinutes(-(d.Minute % 15)); // 15 minut
             // Odecist podle historie
             d = d.AddMinutes(hist*15);
 
@@ -301,7 +298,7 @@ namespace BackAPp
 
             // A positive offset that reaches past the current time steps back one frame at a time
             // until the time is no longer in the future, and that frame's time is the one shown.
-            if (d.ToUniversalTime() > DateTime.Now.ToUniversalTime())
+            if (d > DateTime.Now.ToUniversalTime())
             {
                 return getRadUrl(hist-1);
             }
