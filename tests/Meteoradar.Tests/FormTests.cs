@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Meteoradar.Tests
 {
-    public class JobTests
+    public class FormTests
     {
         [Fact]
         public void StartShowsNewestRadarFrame()
